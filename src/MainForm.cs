@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
@@ -7,6 +9,68 @@ namespace MHX存档简易修改
 {
     public partial class MainForm : Form
     {
+        private bool modifyEnabled = false;     //为false时，控件的事件函数不写入数据
+        private bool unsavedState = false;      //有未保存的修改
+        private string hunterName;
+        private byte[] currentHunterBytes = new byte[963884];   //当前猎人的数据
+        private itemStruct[] hunterItems = new itemStruct[1400];
+        private crystalStruct[] crystal = new crystalStruct[1400];
+        private catStruct[] catData = new catStruct[60];
+        private catStruct tmpCatData;           //改变能力倾向或组合类型后待确认的猫数据
+        private FileStream systemFS;            //打开的system文件
+        private bool[] containHunterData = new bool[3];
+        private int currentHunterIndex = -1;
+        private int timeStep = 0;
+        private int currentItemPoiIndex = -1;
+        private int currentArmsPoiIndex = -1;
+        private int currentCatAct_Skl_Point = 0;
+        private TextBox[] txtBoxActOrSkl = new TextBox[13];
+        private string[] itemIDIndex;
+        private Dictionary<string, int> itemNameIndex = new Dictionary<string, int>();
+        private string[] catActionsIndex;
+        private Dictionary<string, int> catActionsNameIndex = new Dictionary<string, int>();
+        private string[] catSkillsIndex;
+        private Dictionary<string, int> catSkillsNameIndex = new Dictionary<string, int>();
+
+        public MainForm()
+        {
+            InitializeComponent();
+            //猫的13个行动/技能槽，与cmbBoxActOrSklList同在panel1的一列中
+            for (int i = 0; i < 13; i++)
+            {
+                txtBoxActOrSkl[i] = new TextBox();
+                txtBoxActOrSkl[i].Name = "txtBoxActOrSkl" + i.ToString();
+                txtBoxActOrSkl[i].ReadOnly = true;
+                txtBoxActOrSkl[i].Location = new Point(130, 308 - (12 - i) * 25);
+                txtBoxActOrSkl[i].Width = 133;
+                txtBoxActOrSkl[i].MouseEnter += new EventHandler(txtBoxActOrSkl_MouseEnter);
+                panel1.Controls.Add(txtBoxActOrSkl[i]);
+            }
+            //读取名称表
+            itemIDIndex = readNameTable("items.txt", itemNameIndex);
+            catActionsIndex = readNameTable("catActions.txt", catActionsNameIndex);
+            catSkillsIndex = readNameTable("catSkills.txt", catSkillsNameIndex);
+            string[] crystalSkills = readNameTable("crystalSkills.txt", new Dictionary<string, int>());
+            cBoxItemName.Items.AddRange(itemIDIndex);
+            cmbBoxCrystalSkill0.Items.AddRange(crystalSkills);
+            cmbBoxCrystalSkill1.Items.AddRange(crystalSkills);
+            updataAllCtrl();
+        }
+
+        //名称表：每行一个名称，行号（从0开始）即编号；名称→编号表跳过空行，重名时保留第一个编号。
+        private static string[] readNameTable(string fileName, Dictionary<string, int> nameIndex)
+        {
+            string[] names = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", fileName), Encoding.UTF8);
+            for (int i = 0; i < names.Length; i++)
+            {
+                if (names[i] != "" && !nameIndex.ContainsKey(names[i]))
+                {
+                    nameIndex.Add(names[i], i);
+                }
+            }
+            return names;
+        }
+
         private void showCurrentHunter()
         {
             if (modifyEnabled)
