@@ -643,6 +643,7 @@ namespace MHX存档简易修改
 				}
 				readFileStr.Close();
 				showCurrentHunter();
+				updataAllCtrl();
 				toolStripStatusLabel1.Text = "完成数据的导入。";
 				if (!unsavedState) { unsavedState = true; }
 			}
@@ -664,6 +665,173 @@ namespace MHX存档简易修改
 				updataAllCtrl();
 				toolStripStatusLabel1.Text = "已在system文件里清除当前猎人数据。";
 			}
+		}
+
+		private void buttonOpenFile_Click(object sender, EventArgs e)
+		{
+			openFileDialog1.FileName = "";
+			openFileDialog1.Filter = "system文件|system*|所有文件(*.*)|*.*";
+			if (openFileDialog1.ShowDialog() == DialogResult.Cancel)
+			{
+				return;
+			}
+			if (systemFS != null)
+			{
+				buttonCloseFile_Click(sender, e);
+			}
+			systemFS = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.ReadWrite);
+			//system文件第4+i字节为1时，猎人i有数据
+			for (int i = 0; i < 3; i++)
+			{
+				systemFS.Seek(4 + i, SeekOrigin.Begin);
+				containHunterData[i] = systemFS.ReadByte() == 1;
+			}
+			//选中第一个有数据的猎人，由radioBttnHunter_CheckedChanged读取并显示
+			if (containHunterData[0] || !containHunterData[1] && !containHunterData[2])
+			{
+				radioBttnHunter0.Checked = true;
+			}
+			else if (containHunterData[1])
+			{
+				radioBttnHunter1.Checked = true;
+			}
+			else
+			{
+				radioBttnHunter2.Checked = true;
+			}
+			toolStripStatusLabel1.Text = "已打开存档" + Path.GetFileName(openFileDialog1.FileName) + "。";
+		}
+
+		private void radioBttnHunter_CheckedChanged(object sender, EventArgs e)
+		{
+			RadioButton rdBttn = (RadioButton)sender;
+			//取消选中的猎人也会触发该事件
+			if (!rdBttn.Checked || systemFS == null)
+			{
+				return;
+			}
+			askSaveChanges(MessageBoxButtons.YesNo);
+			switch (rdBttn.Name)
+			{
+				case "radioBttnHunter0": currentHunterIndex = 0; break;
+				case "radioBttnHunter1": currentHunterIndex = 1; break;
+				case "radioBttnHunter2": currentHunterIndex = 2; break;
+				default: return;
+			}
+			systemFS.Seek(hunterOffset(currentHunterIndex), SeekOrigin.Begin);
+			systemFS.Read(currentHunterBytes, 0, currentHunterBytes.Length);
+			if (containHunterData[currentHunterIndex])
+			{
+				showCurrentHunter();
+				toolStripStatusLabel1.Text = "已读取猎人-" + (currentHunterIndex + 1).ToString() + "的数据。";
+			}
+			else
+			{
+				toolStripStatusLabel1.Text = "猎人-" + (currentHunterIndex + 1).ToString() + "没有数据，可导入备份数据。";
+			}
+			updataAllCtrl();
+		}
+
+		private void buttonSaveFile_Click(object sender, EventArgs e)
+		{
+			if (systemFS == null || currentHunterIndex < 0)
+			{
+				return;
+			}
+			systemFS.Seek(hunterOffset(currentHunterIndex), SeekOrigin.Begin);
+			systemFS.Write(currentHunterBytes, 0, currentHunterBytes.Length);
+			systemFS.Flush();
+			unsavedState = false;
+			toolStripStatusLabel1.Text = "已保存猎人-" + (currentHunterIndex + 1).ToString() + "的数据。";
+		}
+
+		private void buttonCloseFile_Click(object sender, EventArgs e)
+		{
+			if (systemFS == null)
+			{
+				return;
+			}
+			askSaveChanges(MessageBoxButtons.YesNo);
+			closeSystemFile();
+			toolStripStatusLabel1.Text = "已关闭存档。";
+		}
+
+		private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			if (systemFS == null)
+			{
+				return;
+			}
+			if (askSaveChanges(MessageBoxButtons.YesNoCancel) == DialogResult.Cancel)
+			{
+				e.Cancel = true;
+				return;
+			}
+			closeSystemFile();
+		}
+
+		//有未保存的修改时询问是否先保存：选“是”保存，选“否”放弃修改
+		private DialogResult askSaveChanges(MessageBoxButtons buttons)
+		{
+			if (!unsavedState || currentHunterIndex < 0)
+			{
+				return DialogResult.No;
+			}
+			DialogResult result = MessageBox.Show("猎人-" + (currentHunterIndex + 1).ToString() + "的数据已修改但未保存，是否先保存？", "提示",
+												  buttons, MessageBoxIcon.Question);
+			if (result == DialogResult.Yes)
+			{
+				buttonSaveFile_Click(this, EventArgs.Empty);
+			}
+			else if (result == DialogResult.No)
+			{
+				unsavedState = false;
+			}
+			return result;
+		}
+
+		//关闭system文件，窗体回到未打开存档的状态
+		private void closeSystemFile()
+		{
+			systemFS.Close();
+			systemFS = null;
+			unsavedState = false;
+			currentHunterIndex = -1;
+			radioBttnHunter0.Checked = false;
+			radioBttnHunter1.Checked = false;
+			radioBttnHunter2.Checked = false;
+			listViewQuests.Items.Clear();
+			updataAllCtrl();
+		}
+
+		//猎人数据块的起始位置，存于system文件第16+4*index字节（32位小端）
+		private int hunterOffset(int index)
+		{
+			byte[] offsetBytes = new byte[4];
+			systemFS.Seek(16 + 4 * index, SeekOrigin.Begin);
+			systemFS.Read(offsetBytes, 0, 4);
+			return BitConverter.ToInt32(offsetBytes, 0);
+		}
+
+		//根据当前状态设置控件是否可用
+		private void updataAllCtrl()
+		{
+			bool fileOpened = systemFS != null;
+			bool hunterChosen = fileOpened && currentHunterIndex >= 0;
+			bool hunterShown = hunterChosen && containHunterData[currentHunterIndex];
+			groupBox1.Enabled = fileOpened;
+			buttonSaveFile.Enabled = fileOpened;
+			buttonCloseFile.Enabled = fileOpened;
+			tabPageQuest.Enabled = fileOpened;
+			bttnInputHunter.Enabled = hunterChosen;
+			chkBoxKeepHunName.Enabled = hunterChosen;
+			groupBox4.Enabled = hunterShown;
+			groupBox2.Enabled = hunterShown;
+			bttnBackupHunter.Enabled = hunterShown;
+			bttnDeleteHunter.Enabled = hunterShown;
+			tabPageItems.Enabled = hunterShown;
+			tabPageStone.Enabled = hunterShown;
+			tabPageCat.Enabled = hunterShown;
 		}
 
 		private void timer1_Tick(object sender, EventArgs e)
