@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MHX存档简易修改;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SaveEditor.Tests
+{
+    // Drives the real MainForm as a person would: controls by name, modal dialogs answered
+    // by a timer while ShowDialog runs (see shared/TESTING.md).
+    public sealed class FormDriver : IDisposable
+    {
+        public readonly MainForm Form;
+        private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+        private readonly HashSet<Form> answered = new HashSet<Form>();
+        private readonly Timer timer = new Timer { Interval = 50 };
+        public readonly List<string> Messages = new List<string>();
+
+        public FormDriver()
+        {
+            Form = new MainForm();
+            Form.Show();
+            Application.DoEvents();
+            timer.Tick += delegate
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault();
+                if (top == null || top == Form || answered.Contains(top) || answers.Count == 0) return;
+                answered.Add(top);
+                answers.Dequeue()(top);
+            };
+            timer.Start();
+        }
+
+        public T Get<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true)[0];
+        }
+
+        public void Click(string name)
+        {
+            Get<Button>(name).PerformClick();
+            Application.DoEvents();
+        }
+
+        public object Field(string name)
+        {
+            return typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        public void Raise(Control control, string eventMethod)
+        {
+            typeof(Control).GetMethod(eventMethod, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        // Answers the next file dialog with this path.
+        public void AnswerFile(string path)
+        {
+            answers.Enqueue(dialog =>
+            {
+                ComboBox nameBox = All(dialog).OfType<ComboBox>()
+                    .First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                nameBox.Text = path;
+                ((Button)dialog.AcceptButton).PerformClick();
+            });
+        }
+
+        // Accepts the next folder dialog on the folder it opens with (its SelectedPath).
+        public void AnswerFolder()
+        {
+            answers.Enqueue(dialog => ((Button)dialog.AcceptButton).PerformClick());
+        }
+
+        // Answers the next message box with the button of this text (Yes, No, Cancel, OK),
+        // keeping the message's text.
+        public void AnswerMessage(string button)
+        {
+            answers.Enqueue(dialog =>
+            {
+                Messages.Add(dialog.Text + "|" + string.Join("|", All(dialog).Select(c => c.Text)));
+                All(dialog).OfType<Button>().First(b => b.Text == button).PerformClick();
+            });
+        }
+
+        public int Unanswered { get { return answers.Count; } }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            Form.Dispose();
+        }
+    }
+}
