@@ -28,6 +28,8 @@ namespace SaveEditor.Tests
             Application.DoEvents();
             timer.Tick += delegate
             {
+                // Mono shows the same form again for a file dialog used twice.
+                answered.RemoveWhere(f => !f.Visible);
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault();
                 if (top == null || top == Form || answered.Contains(top) || answers.Count == 0) return;
                 answered.Add(top);
@@ -82,7 +84,9 @@ namespace SaveEditor.Tests
         {
             answers.Enqueue(dialog =>
             {
-                Messages.Add(dialog.Text + "|" + string.Join("|", All(dialog).Select(c => c.Text)));
+                // Mono's message box draws its text: it is read from the dialog's own string fields.
+                Messages.Add(string.Join("|", dialog.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog))));
                 All(dialog).OfType<Button>().First(b => b.Text == button).PerformClick();
             });
         }
@@ -101,7 +105,8 @@ namespace SaveEditor.Tests
         public void Dispose()
         {
             timer.Stop();
-            Form.Dispose();
+            typeof(MainForm).GetField("unsavedState", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, false);
+            Form.Close();
         }
     }
 }
