@@ -79,7 +79,7 @@ namespace MHX存档简易修改
             }
             //猎人名0-31共32个字节
             hunterName = Encoding.UTF8.GetString(currentHunterBytes, 0, 32);
-            hunterName = hunterName.Replace("/0", "");
+            hunterName = hunterName.Replace("\0", "");
             textBoxHunterName.Text = hunterName;
             numUpDnUnionPoint.Value = BitConverter.ToUInt32(currentHunterBytes, 5238);
             numUpDnMoney.Value = BitConverter.ToUInt32(currentHunterBytes, 5242);
@@ -146,7 +146,7 @@ namespace MHX存档简易修改
                     crystal[cnt].crystalType = currentHunterBytes[poi + 1];
                     crystal[cnt].Skill_1 = currentHunterBytes[poi + 12];
                     crystal[cnt].Skill_2 = currentHunterBytes[poi + 13];
-                    if (currentHunterBytes[poi + 14] < 20)
+                    if (currentHunterBytes[poi + 14] <= 20)
                     {
                         crystal[cnt].Skl_1_value = currentHunterBytes[poi + 14];
                     }
@@ -154,7 +154,7 @@ namespace MHX存档简易修改
                     {
                         crystal[cnt].Skl_1_value = (short)(0xff00 | currentHunterBytes[poi + 14]);
                     }
-                    if (currentHunterBytes[poi + 15] < 20)
+                    if (currentHunterBytes[poi + 15] <= 20)
                     {
                         crystal[cnt].Skl_2_value = currentHunterBytes[poi + 15];
                     }
@@ -219,11 +219,11 @@ namespace MHX存档简易修改
                 {
                     catData[cnt].exist = true;
                     catData[cnt].name = Encoding.UTF8.GetString(currentHunterBytes, poi, 32);
-                    catData[cnt].name = catData[cnt].name.Replace("/0", "");
+                    catData[cnt].name = catData[cnt].name.Replace("\0", "");
                     catData[cnt].introduction = Encoding.UTF8.GetString(currentHunterBytes, poi + 96, 60);
-                    catData[cnt].introduction = catData[cnt].introduction.Replace("/0", "");
+                    catData[cnt].introduction = catData[cnt].introduction.Replace("\0", "");
                     catData[cnt].named_Person = Encoding.UTF8.GetString(currentHunterBytes, poi + 156, 32);
-                    catData[cnt].named_Person = catData[cnt].named_Person.Replace("/0", "");
+                    catData[cnt].named_Person = catData[cnt].named_Person.Replace("\0", "");
                     catData[cnt].experience = (((((((UInt32)currentHunterBytes[poi + 35] << 8) + currentHunterBytes[poi + 34]) << 8)
                                               + currentHunterBytes[poi + 33]) << 8) + currentHunterBytes[poi + 32]);
                     catData[cnt].grade = currentHunterBytes[poi + 36];

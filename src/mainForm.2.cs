@@ -61,6 +61,8 @@ namespace MHX存档简易修改
 
 		private void chkBoxArmsType_Click(System.Object sender, System.EventArgs e) {
 			if (!modifyEnabled && currentHunterIndex < 0) { return; }
+			// As in txtBoxArmsStr_Click, an open panel is closed before currentArmsPoiIndex changes.
+			if (panelCrystal.Visible) { panelCrystal.Visible = false; }
 			CheckBox var_chkBox = (CheckBox)sender;
 			switch (var_chkBox.Name) {
 				case "chkBoxArmsType0":
@@ -97,8 +99,8 @@ namespace MHX存档简易修改
 					return;
 			}
 			int crystalIndex = (int)((numUpDnArmsPage.Value - 1m) * new decimal(100) + (numUpDnArmsLine.Value - 1m) * new decimal(10)) + currentArmsPoiIndex;
-			// Unchecking hides the panel, which raises VisibleChanged and runs the write-back for
-			// this slot.
+			// Unchecking leaves the panel hidden. Hiding it above raised VisibleChanged, which ran
+			// the write-back for the slot that was open.
 			if (!var_chkBox.Checked) {
 				var_chkBox.Text = "(无)";
 				if (panelCrystal.Visible) { panelCrystal.Visible = false; }

@@ -9,14 +9,6 @@ namespace SaveEditor.Tests
 {
     public class FileTests
     {
-        private static FormDriver Opened(string path)
-        {
-            var d = new FormDriver();
-            d.AnswerFile(path);
-            d.Click("buttonOpenFile");
-            return d;
-        }
-
         [Fact]
         public void OpenShowsFirstHunterWithData()
         {
@@ -24,7 +16,7 @@ namespace SaveEditor.Tests
             int h = SaveFile.Hunter(1);
             BitConverter.GetBytes(4321u).CopyTo(file, h + 5242);
             BitConverter.GetBytes((ushort)12).CopyTo(file, h + 653530);
-            using (var d = Opened(SaveFile.Write(file)))
+            using (var d = FormDriver.Opened(SaveFile.Write(file)))
             {
                 Assert.True(d.Get<RadioButton>("radioBttnHunter1").Checked);
                 Assert.Equal("Alpha", d.Get<TextBox>("textBoxHunterName").Text);
@@ -39,7 +31,7 @@ namespace SaveEditor.Tests
         {
             byte[] file = SaveFile.New("Alpha");
             string path = SaveFile.Write(file);
-            using (var d = Opened(path))
+            using (var d = FormDriver.Opened(path))
             {
                 d.Get<NumericUpDown>("numUpDnMoney").Value = 123456;
                 TextBox name = d.Get<TextBox>("textBoxHunterName");
@@ -67,7 +59,7 @@ namespace SaveEditor.Tests
         {
             byte[] file = SaveFile.New("Alpha", "Gamma");
             string path = SaveFile.Write(file);
-            using (var d = Opened(path))
+            using (var d = FormDriver.Opened(path))
             {
                 d.Get<NumericUpDown>("numUpDnMoney").Value = 99;
                 d.AnswerMessage("No");
@@ -86,7 +78,7 @@ namespace SaveEditor.Tests
         {
             string path = SaveFile.Write(SaveFile.New("Alpha"));
             string backup = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".bin");
-            using (var d = Opened(path))
+            using (var d = FormDriver.Opened(path))
             {
                 d.AnswerFile(backup);
                 d.Click("bttnBackupHunter");
@@ -114,7 +106,7 @@ namespace SaveEditor.Tests
         [Fact]
         public void CloseLeavesOnlyOpenUsable()
         {
-            using (var d = Opened(SaveFile.Write(SaveFile.New("Alpha"))))
+            using (var d = FormDriver.Opened(SaveFile.Write(SaveFile.New("Alpha"))))
             {
                 Assert.True(d.Get<GroupBox>("groupBox1").Enabled);
                 d.Get<NumericUpDown>("numUpDnMoney").Value = 5;
@@ -134,7 +126,7 @@ namespace SaveEditor.Tests
         [Fact]
         public void ClosingTheWindowWithUnsavedEditsCanBeCancelled()
         {
-            using (var d = Opened(SaveFile.Write(SaveFile.New("Alpha"))))
+            using (var d = FormDriver.Opened(SaveFile.Write(SaveFile.New("Alpha"))))
             {
                 d.Get<NumericUpDown>("numUpDnMoney").Value = 5;
                 d.AnswerMessage("Cancel");
@@ -151,7 +143,7 @@ namespace SaveEditor.Tests
             string path = SaveFile.Write(SaveFile.New("Alpha"));
             string wrong = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".bin");
             File.WriteAllBytes(wrong, new byte[100]);
-            using (var d = Opened(path))
+            using (var d = FormDriver.Opened(path))
             {
                 TextBox name = d.Get<TextBox>("textBoxHunterName");
                 name.Text = "";

@@ -38,6 +38,22 @@ namespace SaveEditor.Tests
             timer.Start();
         }
 
+        // A driver whose form has opened this system file.
+        public static FormDriver Opened(string path)
+        {
+            var d = new FormDriver();
+            d.AnswerFile(path);
+            d.Click("buttonOpenFile");
+            return d;
+        }
+
+        // Brings a tab page to the front, as a person does before using its controls.
+        public void ShowTab(string name)
+        {
+            Get<TabControl>("tabControl1").SelectedTab = Get<TabPage>(name);
+            Application.DoEvents();
+        }
+
         public T Get<T>(string name) where T : Control
         {
             return (T)Form.Controls.Find(name, true)[0];
@@ -54,10 +70,12 @@ namespace SaveEditor.Tests
             return typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
         }
 
-        public void Raise(Control control, string eventMethod)
+        // Raises an event of a control through its protected On... method.
+        public void Raise(Control control, string eventMethod, EventArgs args = null)
         {
-            typeof(Control).GetMethod(eventMethod, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(control, new object[] { EventArgs.Empty });
+            control.GetType().GetMethod(eventMethod, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { args ?? EventArgs.Empty });
+            Application.DoEvents();
         }
 
         // Answers the next file dialog with this path.

@@ -31,6 +31,27 @@ namespace SaveEditor.Tests
             return file;
         }
 
+        // Item box entry: 18 bits from byte 656 of a hunter, low bits first: 11-bit id, 7-bit count.
+        public static void PutItem(byte[] file, int hunter, int index, int id, int count)
+        {
+            int value = id | count << 11;
+            for (int bit = 0; bit < 18; bit++)
+            {
+                int at = hunter + 656 + (index * 18 + bit) / 8, shift = (index * 18 + bit) % 8;
+                file[at] = (byte)(file[at] & ~(1 << shift) | (value >> bit & 1) << shift);
+            }
+        }
+
+        public static int[] GetItem(byte[] file, int hunter, int index)
+        {
+            int value = 0;
+            for (int bit = 0; bit < 18; bit++)
+            {
+                value |= (file[hunter + 656 + (index * 18 + bit) / 8] >> (index * 18 + bit) % 8 & 1) << bit;
+            }
+            return new[] { value & 2047, value >> 11 };
+        }
+
         public static string Write(byte[] file)
         {
             string path = Path.Combine(Path.GetTempPath(), "system_" + Guid.NewGuid().ToString("N"));
