@@ -77,7 +77,7 @@ namespace SaveEditor.Tests
         public void BackupImportIntoEmptySlotAndDelete()
         {
             string path = SaveFile.Write(SaveFile.New("Alpha"));
-            string backup = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".bin");
+            string backup = Path.Combine(SaveFile.Folder, Guid.NewGuid().ToString("N") + ".bin");
             using (var d = FormDriver.Opened(path))
             {
                 d.AnswerFile(backup);
@@ -141,7 +141,7 @@ namespace SaveEditor.Tests
         public void EmptyNameAndWrongSizeBackupAreRefused()
         {
             string path = SaveFile.Write(SaveFile.New("Alpha"));
-            string wrong = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".bin");
+            string wrong = Path.Combine(SaveFile.Folder, Guid.NewGuid().ToString("N") + ".bin");
             File.WriteAllBytes(wrong, new byte[100]);
             using (var d = FormDriver.Opened(path))
             {

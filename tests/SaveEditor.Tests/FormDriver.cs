@@ -30,7 +30,7 @@ namespace SaveEditor.Tests
             {
                 // Mono shows the same form again for a file dialog used twice.
                 answered.RemoveWhere(f => !f.Visible);
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault();
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
                 if (top == null || top == Form || answered.Contains(top) || answers.Count == 0) return;
                 answered.Add(top);
                 answers.Dequeue()(top);
@@ -51,7 +51,6 @@ namespace SaveEditor.Tests
         public void ShowTab(string name)
         {
             Get<TabControl>("tabControl1").SelectedTab = Get<TabPage>(name);
-            Application.DoEvents();
         }
 
         public T Get<T>(string name) where T : Control
@@ -62,7 +61,6 @@ namespace SaveEditor.Tests
         public void Click(string name)
         {
             Get<Button>(name).PerformClick();
-            Application.DoEvents();
         }
 
         public object Field(string name)
@@ -75,7 +73,6 @@ namespace SaveEditor.Tests
         {
             control.GetType().GetMethod(eventMethod, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(control, new object[] { args ?? EventArgs.Empty });
-            Application.DoEvents();
         }
 
         // Answers the next file dialog with this path.

@@ -10,6 +10,14 @@ namespace SaveEditor.Tests
     {
         public const int HunterSize = 963884;
         public const int FirstHunter = 800000;
+        // The files of one run, removed at the start of the next.
+        public static readonly string Folder = Path.Combine(Path.GetTempPath(), "SaveEditor.Tests");
+
+        static SaveFile()
+        {
+            if (Directory.Exists(Folder)) Directory.Delete(Folder, true);
+            Directory.CreateDirectory(Folder);
+        }
 
         public static int Hunter(int slot)
         {
@@ -54,7 +62,7 @@ namespace SaveEditor.Tests
 
         public static string Write(byte[] file)
         {
-            string path = Path.Combine(Path.GetTempPath(), "system_" + Guid.NewGuid().ToString("N"));
+            string path = Path.Combine(Folder, "system_" + Guid.NewGuid().ToString("N"));
             File.WriteAllBytes(path, file);
             return path;
         }
