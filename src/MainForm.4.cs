@@ -132,6 +132,7 @@ namespace MHX存档简易修改
 				byte[] dataBytes = new byte[5120];//配信任务文件存储的字节组
 				int count = 0;
 				listViewQuests.BeginUpdate();
+				listViewQuests.Items.Clear();
 				for (int i = 0; i < 140; ++i)
 				{
 					systemFS.Seek(dataAdd, SeekOrigin.Begin);
@@ -200,8 +201,8 @@ namespace MHX存档简易修改
 				}
 				byte[] dataBytes = new byte[5120];
 				int haveQuestNum = 0;
-				// overridFile is 0 before any prompt. Once it reaches 2 there are no further
-				// prompts and existing files are overwritten.
+				// overridFile is 0 before any prompt. The one answer holds for every existing file:
+				// 1 (No) keeps them all, 2 (Yes) overwrites them all.
 				int overridFile = 0;
 				uint[] isDLCQuest = new uint[140];
 				for (int i = 0; i < 140; ++i)
@@ -222,12 +223,12 @@ namespace MHX存档简易修改
 							{
 								overridFile = 1;
 							}
-							else
+							else if (overridFile == 0)
 							{
 								overridFile = 2;
 							}
 						}
-						else
+						if (overridFile == 2 || !File.Exists(oriName + ".arc"))
 						{
 							// _Head.bin gets the 8-byte header. The .arc gets the data up to the
 							// first zero byte, as in the list view.

@@ -28,11 +28,11 @@ namespace SaveEditor.Tests
             Application.DoEvents();
             timer.Tick += delegate
             {
-                // Mono shows the same form again for a file dialog used twice.
-                answered.RemoveWhere(f => !f.Visible);
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
                 if (top == null || top == Form || answered.Contains(top) || answers.Count == 0) return;
                 answered.Add(top);
+                // Mono shows the same form again for a file dialog used twice.
+                top.VisibleChanged += delegate { if (!top.Visible) answered.Remove(top); };
                 answers.Dequeue()(top);
             };
             timer.Start();
