@@ -35,7 +35,9 @@ namespace MHX存档简易修改
         public MainForm()
         {
             InitializeComponent();
-            //猫的13个行动/技能槽，与cmbBoxActOrSklList同在panel1的一列中
+            //猫的13个行动/技能槽，与cmbBoxActOrSklList同在panel1的一列中；
+            //设计器的控件已按字体缩放，各槽按cmbBoxActOrSklList（设计位置130, 308）同样缩放
+            SizeF slotScale = new SizeF(cmbBoxActOrSklList.Left / 130F, cmbBoxActOrSklList.Top / 308F);
             for (int i = 0; i < 13; i++)
             {
                 txtBoxActOrSkl[i] = new TextBox();
@@ -43,6 +45,7 @@ namespace MHX存档简易修改
                 txtBoxActOrSkl[i].ReadOnly = true;
                 txtBoxActOrSkl[i].Location = new Point(130, 308 - (12 - i) * 25);
                 txtBoxActOrSkl[i].Width = 133;
+                txtBoxActOrSkl[i].Scale(slotScale);
                 txtBoxActOrSkl[i].MouseEnter += new EventHandler(txtBoxActOrSkl_MouseEnter);
                 panel1.Controls.Add(txtBoxActOrSkl[i]);
             }

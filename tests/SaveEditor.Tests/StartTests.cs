@@ -18,7 +18,8 @@ namespace SaveEditor.Tests
                     TextBox box = (TextBox)panel1.Controls.Find("txtBoxActOrSkl" + i, false).Single();
                     Assert.True(box.ReadOnly);
                 }
-                Assert.Equal(308, panel1.Controls.Find("txtBoxActOrSkl12", false)[0].Top);
+                // the pick list lies over the 13th box
+                Assert.Equal(d.Get<ComboBox>("cmbBoxActOrSklList").Bounds.Location, panel1.Controls.Find("txtBoxActOrSkl12", false)[0].Location);
                 // No file open: only 打开存档 can be used.
                 Assert.True(d.Get<Button>("buttonOpenFile").Enabled);
                 Assert.False(d.Get<Button>("buttonSaveFile").Enabled);
