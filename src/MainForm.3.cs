@@ -328,7 +328,11 @@ namespace MHX存档简易修改
 			cmbBoxActOrSklList.Location = new Point(tmpTxtBox.Location.X, tmpTxtBox.Location.Y);			
 			cmbBoxActOrSklList.Items.Clear();
 			cmbBoxActOrSklList.Items.AddRange(tmpLstItems);			
+			//选中当前名称时不写入数据，仅悬停不算修改
+			bool tmpModifyEnabled = modifyEnabled;
+			modifyEnabled = false;
 			cmbBoxActOrSklList.Text = tmpTxtBox.Text;			
+			modifyEnabled = tmpModifyEnabled;
 			cmbBoxActOrSklList.Visible = true;
 			cmbBoxActOrSklList.EndUpdate();
 			// Focus moves to the list so that leaving it with the mouse hides it again.

@@ -160,6 +160,11 @@ namespace SaveEditor.Tests
                 Assert.Equal(13, names.Items.Count);
                 names.SelectedItem = "小タル爆弾の技";
                 Assert.Equal("小タル爆弾の技", Slot(d, 4));
+                d.Click("buttonSaveFile");
+                // hovering alone changes nothing
+                d.Raise(d.Get<TextBox>("txtBoxActOrSkl4"), "OnMouseEnter");
+                Assert.Equal("小タル爆弾の技", names.Text);
+                Assert.False((bool)d.Field("unsavedState"));
                 d.Get<RadioButton>("rdBttonSkills1").PerformClick();
                 d.Raise(d.Get<TextBox>("txtBoxActOrSkl4"), "OnMouseEnter");
                 names.SelectedItem = "防御強化の術【小】";
