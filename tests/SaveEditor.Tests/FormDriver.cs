@@ -25,7 +25,6 @@ namespace SaveEditor.Tests
         {
             Form = new MainForm();
             Form.Show();
-            Application.DoEvents();
             timer.Tick += delegate
             {
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
