@@ -30,13 +30,6 @@ namespace SaveEditor.Tests
             return file;
         }
 
-        private static FormDriver OpenCats(string path)
-        {
-            FormDriver d = FormDriver.Opened(path);
-            d.ShowTab("tabPageCat");
-            return d;
-        }
-
         private static string Slot(FormDriver d, int i)
         {
             return d.Get<TextBox>("txtBoxActOrSkl" + i).Text;
@@ -45,7 +38,7 @@ namespace SaveEditor.Tests
         [Fact]
         public void ListShowsNamesAndAChosenCatsData()
         {
-            using (var d = OpenCats(SaveFile.Write(WithCats())))
+            using (var d = FormDriver.Opened(SaveFile.Write(WithCats()), "tabPageCat"))
             {
                 ComboBox list = d.Get<ComboBox>("cmbBoxCatList");
                 Assert.Equal(60, list.Items.Count);
@@ -68,7 +61,7 @@ namespace SaveEditor.Tests
         {
             byte[] file = WithCats();
             string path = SaveFile.Write(file);
-            using (var d = OpenCats(path))
+            using (var d = FormDriver.Opened(path, "tabPageCat"))
             {
                 TextBox name = d.Get<TextBox>("txtBoxCatName");
                 name.Text = "Ku";
@@ -94,7 +87,7 @@ namespace SaveEditor.Tests
         {
             byte[] file = WithCats();
             string path = SaveFile.Write(file);
-            using (var d = OpenCats(path))
+            using (var d = FormDriver.Opened(path, "tabPageCat"))
             {
                 d.Get<NumericUpDown>("numUpDnCatExpPoint").Value = 70000;
                 d.Get<NumericUpDown>("numUpDnCatGrade").Value = 20;
@@ -112,7 +105,7 @@ namespace SaveEditor.Tests
         {
             byte[] file = WithCats();
             string path = SaveFile.Write(file);
-            using (var d = OpenCats(path))
+            using (var d = FormDriver.Opened(path, "tabPageCat"))
             {
                 d.Get<ComboBox>("cmbBoxCatSenseType").SelectedIndex = 2;
                 Assert.Equal(Actions[0x1e], Slot(d, 0));
@@ -132,7 +125,7 @@ namespace SaveEditor.Tests
         {
             byte[] file = WithCats();
             string path = SaveFile.Write(file);
-            using (var d = OpenCats(path))
+            using (var d = FormDriver.Opened(path, "tabPageCat"))
             {
                 ComboBox group = d.Get<ComboBox>("cmbBoxActOrSklType");
                 group.SelectedIndex = 3;
@@ -152,7 +145,7 @@ namespace SaveEditor.Tests
         {
             byte[] file = WithCats();
             string path = SaveFile.Write(file);
-            using (var d = OpenCats(path))
+            using (var d = FormDriver.Opened(path, "tabPageCat"))
             {
                 d.Raise(d.Get<TextBox>("txtBoxActOrSkl4"), "OnMouseEnter");
                 ComboBox names = d.Get<ComboBox>("cmbBoxActOrSklList");

@@ -37,19 +37,15 @@ namespace SaveEditor.Tests
             timer.Start();
         }
 
-        // A driver whose form has opened this system file.
-        public static FormDriver Opened(string path)
+        // A driver whose form has opened this system file, with this tab page in front, as a
+        // person brings it before using its controls.
+        public static FormDriver Opened(string path, string tab = "tabPage1")
         {
             var d = new FormDriver();
             d.AnswerFile(path);
             d.Click("buttonOpenFile");
+            d.Get<TabControl>("tabControl1").SelectedTab = d.Get<TabPage>(tab);
             return d;
-        }
-
-        // Brings a tab page to the front, as a person does before using its controls.
-        public void ShowTab(string name)
-        {
-            Get<TabControl>("tabControl1").SelectedTab = Get<TabPage>(name);
         }
 
         public T Get<T>(string name) where T : Control

@@ -23,7 +23,7 @@ namespace SaveEditor.Tests
         [Fact]
         public void BoxShowsTheChosenPageAndLine()
         {
-            using (var d = FormDriver.Opened(SaveFile.Write(WithItems())))
+            using (var d = FormDriver.Opened(SaveFile.Write(WithItems()), "tabPageItems"))
             {
                 Assert.Equal("2", d.Get<TextBox>("textBoxItemName1").Text);
                 Assert.Equal("----", d.Get<TextBox>("textBoxItemName0").Text);
@@ -46,9 +46,8 @@ namespace SaveEditor.Tests
         {
             byte[] file = WithItems();
             string path = SaveFile.Write(file);
-            using (var d = FormDriver.Opened(path))
+            using (var d = FormDriver.Opened(path, "tabPageItems"))
             {
-                d.ShowTab("tabPageItems");
                 d.Get<NumericUpDown>("numUpDnItemsPage").Value = 2;
                 d.Get<NumericUpDown>("numUpDnItemsLine").Value = 4;
                 // every bit position of an entry within its bytes: boxes 0 to 3
@@ -75,9 +74,8 @@ namespace SaveEditor.Tests
         {
             byte[] file = WithItems();
             string path = SaveFile.Write(file);
-            using (var d = FormDriver.Opened(path))
+            using (var d = FormDriver.Opened(path, "tabPageItems"))
             {
-                d.ShowTab("tabPageItems");
                 for (int box = 1; box < 5; box++)
                 {
                     d.Get<NumericUpDown>("numUpDnItemNum" + box).Value = 90 + box;
@@ -99,9 +97,8 @@ namespace SaveEditor.Tests
         {
             byte[] file = WithItems();
             string path = SaveFile.Write(file);
-            using (var d = FormDriver.Opened(path))
+            using (var d = FormDriver.Opened(path, "tabPageItems"))
             {
-                d.ShowTab("tabPageItems");
                 d.Click("bttnAllItem99");
                 Assert.Equal(99m, d.Get<NumericUpDown>("numUpDnItemNum1").Value);
                 d.Click("buttonSaveFile");

@@ -38,8 +38,7 @@ namespace SaveEditor.Tests
 
         private static FormDriver OpenQuests(string path)
         {
-            FormDriver d = FormDriver.Opened(path);
-            d.ShowTab("tabPageQuest");
+            FormDriver d = FormDriver.Opened(path, "tabPageQuest");
             d.Click("buttonReadQuest");
             return d;
         }
