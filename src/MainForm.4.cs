@@ -398,9 +398,7 @@ namespace MHX存档简易修改
 				foreach (System.Windows.Forms.ListViewItem item in listViewQuests.SelectedItems)
 				{
 					dataAdd = Convert.ToUInt32(item.SubItems[1].Text.Trim(), 16);
-					// An empty selected slot ends the whole method, so later selections are not
-					// deleted and no message is shown.
-					if (item.SubItems[2].Text == "[null]" | item.SubItems[2].Text == "") return;
+					if (item.SubItems[2].Text == "[null]" | item.SubItems[2].Text == "") continue;
 					else questID = Convert.ToUInt32(item.SubItems[2].Text.Trim());
 					// The upper bound is the last slot start plus one slot.
 					if (dataAdd > 59929 && dataAdd < 776730)

@@ -167,11 +167,14 @@ namespace SaveEditor.Tests
             string path = SaveFile.Write(file);
             using (var d = OpenQuests(path))
             {
+                // The empty row 2 between the two quests is passed over.
                 List(d).Items[0].Selected = true;
+                List(d).Items[1].Selected = true;
                 List(d).Items[2].Selected = true;
                 d.AnswerMessage("OK");
                 d.Click("buttonDelCurrQuest");
                 Assert.Equal("[null]", List(d).Items[2].SubItems[2].Text);
+                Assert.Contains("已删除", d.Messages.Single());
             }
             Array.Clear(file, Slot(0), 5120);
             Array.Clear(file, Slot(2), 5120);
