@@ -587,16 +587,21 @@ namespace MHX存档简易修改
 				}
 			}
 		}
+		//复制猫数据；数组需另行复制，否则重建会改动catData中原来的数据
+		catStruct copyCatData(int index)
+		{
+			catStruct copy = catData[index];
+			copy.actions = (byte[])copy.actions.Clone();
+			copy.skills = (byte[])copy.skills.Clone();
+			return copy;
+		}
 		void cmbBoxCatSenseType_Changed(object sender, EventArgs e)
 		{
 			int selectedIndex = cmbBoxCatList.SelectedIndex;
 			if (modifyEnabled&&catData[selectedIndex].exist) {
 				//if发现该类型变动就立即处理，并不会撤销！
 				if (catData[selectedIndex].sense_type!=cmbBoxCatSenseType.SelectedIndex) {
-					tmpCatData = catData[selectedIndex];
-					//数组需另行复制，否则重建会改动catData中原来的数据
-					tmpCatData.actions = (byte[])tmpCatData.actions.Clone();
-					tmpCatData.skills = (byte[])tmpCatData.skills.Clone();
+					tmpCatData = copyCatData(selectedIndex);
 					tmpCatData.sense_type=(byte)cmbBoxCatSenseType.SelectedIndex;
 					//改动时立即重建且替换行动与技能
 					newCatDataAct(ref tmpCatData);
@@ -631,10 +636,7 @@ namespace MHX存档简易修改
 					}
 					//变动时立即处理并更新
 					if(!tmpCatData.exist && catData[selectedIndex].actGroupType!=cmbBoxActOrSklType.SelectedIndex){
-						tmpCatData = catData[selectedIndex];
-						//数组需另行复制，否则重建会改动catData中原来的数据
-						tmpCatData.actions = (byte[])tmpCatData.actions.Clone();
-						tmpCatData.skills = (byte[])tmpCatData.skills.Clone();
+						tmpCatData = copyCatData(selectedIndex);
 						tmpCatData.actGroupType=(byte)cmbBoxActOrSklType.SelectedIndex;
 						newCatDataAct(ref tmpCatData);
 						for (int i = 0; i < 13; i++) {
@@ -654,10 +656,7 @@ namespace MHX存档简易修改
 					}
 				} else if (rdBttonSkills1.Checked) {
 					if(!tmpCatData.exist && catData[selectedIndex].sklGroupType!=cmbBoxActOrSklType.SelectedIndex){
-						tmpCatData = catData[selectedIndex];
-						//数组需另行复制，否则重建会改动catData中原来的数据
-						tmpCatData.actions = (byte[])tmpCatData.actions.Clone();
-						tmpCatData.skills = (byte[])tmpCatData.skills.Clone();
+						tmpCatData = copyCatData(selectedIndex);
 						tmpCatData.sklGroupType=(byte)cmbBoxActOrSklType.SelectedIndex;
 						newCatDataSkl(ref tmpCatData);
 						for (int i = 0; i < 11; i++) {
