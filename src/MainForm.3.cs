@@ -599,8 +599,8 @@ namespace MHX存档简易修改
 		{
 			int selectedIndex = cmbBoxCatList.SelectedIndex;
 			if (modifyEnabled&&catData[selectedIndex].exist) {
-				//if发现该类型变动就立即处理，并不会撤销！
-				if (catData[selectedIndex].sense_type!=cmbBoxCatSenseType.SelectedIndex) {
+				//if发现该类型变动就立即处理，并不会撤销！已有待确认数据时在其上重建，保留改过的组合类型
+				if (!tmpCatData.exist && catData[selectedIndex].sense_type!=cmbBoxCatSenseType.SelectedIndex) {
 					tmpCatData = copyCatData(selectedIndex);
 					tmpCatData.sense_type=(byte)cmbBoxCatSenseType.SelectedIndex;
 					//改动时立即重建且替换行动与技能

@@ -121,6 +121,23 @@ namespace SaveEditor.Tests
         }
 
         [Fact]
+        public void GroupTypeChangeIsKeptWhenTheSenseTypeChanges()
+        {
+            string path = SaveFile.Write(WithCats());
+            using (var d = FormDriver.Opened(path, "tabPageCat"))
+            {
+                ComboBox group = d.Get<ComboBox>("cmbBoxActOrSklType");
+                group.SelectedIndex = 3;
+                d.Get<ComboBox>("cmbBoxCatSenseType").SelectedIndex = 2;
+                Assert.Equal(3, group.SelectedIndex);
+                d.Click("bttnCatModifyOK");
+                d.Click("buttonSaveFile");
+            }
+            byte[] saved = File.ReadAllBytes(path);
+            Assert.Equal(new byte[] { 2, 3, 9 }, new[] { saved[C + 37], saved[C + 84], saved[C + 85] });
+        }
+
+        [Fact]
         public void GroupTypeChangedBackShowsTheCatAsItWas()
         {
             byte[] file = WithCats();
