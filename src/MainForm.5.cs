@@ -1800,6 +1800,11 @@ namespace MHX存档简易修改
 			// numUpDnArmsLine
 			// 
 			this.numUpDnArmsLine.Location = new System.Drawing.Point(302, 14);
+			this.numUpDnArmsLine.Maximum = new decimal(new int[] {
+			        10,
+			        0,
+			        0,
+			        0});
 			this.numUpDnArmsLine.Minimum = new decimal(new int[] {
 			        1,
 			        0,
