@@ -620,7 +620,7 @@ namespace MHX存档简易修改
                 }
                 modifyEnabled = true;
             }
-            catch { modifyEnabled = true; }
+            catch (Exception ex) { modifyEnabled = true; MessageBox.Show("物品箱刷新失败：" + ex.Message); }
         }
 
         private void bttnAllItem99_Click(object sender, EventArgs e)
@@ -897,7 +897,7 @@ namespace MHX存档简易修改
                 }
                 modifyEnabled = true;
             }
-            catch { modifyEnabled = true; }
+            catch (Exception ex) { modifyEnabled = true; MessageBox.Show("武器护石列表刷新失败：" + ex.Message); }
         }
 
         private void txtBoxArmsStr_MouseEnter(object sender, EventArgs e)
