@@ -350,23 +350,24 @@ namespace MHX存档简易修改
 					}
 					if (File.Exists(orriArcPath))
 					{
-						FileStream fsArc = new FileStream(orriArcPath, FileMode.Open);
-						// With a header file the whole 5120-byte slot, header included, is
-						// replaced. Without one, only the 5112 data bytes after the existing
-						// header are written, so the .arc must be at most 5112 bytes.
-						if (QuestByte.Length == 5120)
+						using (FileStream fsArc = new FileStream(orriArcPath, FileMode.Open))
 						{
-							fsArc.Read(QuestByte, 8, (int)fsArc.Length);
-							systemFS.Seek(dataAdd, SeekOrigin.Begin);
-							systemFS.Write(QuestByte, 0, 5120);
+							// With a header file the whole 5120-byte slot, header included, is
+							// replaced. Without one, only the 5112 data bytes after the existing
+							// header are written, so the .arc must be at most 5112 bytes.
+							if (QuestByte.Length == 5120)
+							{
+								fsArc.Read(QuestByte, 8, (int)fsArc.Length);
+								systemFS.Seek(dataAdd, SeekOrigin.Begin);
+								systemFS.Write(QuestByte, 0, 5120);
+							}
+							else
+							{
+								fsArc.Read(QuestByte, 0, (int)fsArc.Length);
+								systemFS.Seek(dataAdd + 8, SeekOrigin.Begin);
+								systemFS.Write(QuestByte, 0, 5112);
+							}
 						}
-						else
-						{
-							fsArc.Read(QuestByte, 0, (int)fsArc.Length);
-							systemFS.Seek(dataAdd + 8, SeekOrigin.Begin);
-							systemFS.Write(QuestByte, 0, 5112);
-						}
-						fsArc.Close();
 						// A changed ID is shown in the list and its unlock flag is set.
 						if (tmpID != questID)
 						{
